@@ -14,6 +14,7 @@ namespace ImaginaryWafer
         public FormMain()
         {
             InitializeComponent();
+            CData.FormMainObj = this;
         }
 
         // ダイアログで色を変更する処理
@@ -140,7 +141,7 @@ namespace ImaginaryWafer
                     each.Left = (decimal)((chipWidth + dicingWidth) * Xn - chipWidth / 2 + waferSize / 2 + xAxis);
                     each.Right = each.Left + (decimal)chipWidth;
                     each.Top = (decimal)((chipHeight + dicingWidth) * Yn - chipHeight / 2 + waferSize / 2 + yAxis);
-                    each.Bottom = (decimal)chipHeight;
+                    each.Bottom = each.Top + (decimal)chipHeight;
                     // True here means no hit, so it is stored as a good chip.
                     each.GoodChip = defect;
                     // Numbers run from 1, row by row from the top, left to right within a row, in
@@ -345,6 +346,7 @@ namespace ImaginaryWafer
             if (form.ShowDialog() == DialogResult.OK)
             {
                 CCommon.open(form.FileName);
+                pictureBox.BackColor = picBackColor.BackColor;
                 // Redraws from whatever the chip list holds after loading. The layout is not
                 // recomputed here.
                 updatePictureBox();
