@@ -208,7 +208,20 @@ namespace ImaginaryWafer
             }
 
             //画面を更新
+            Image oldImage = pictureBox.Image;
             pictureBox.Image = bitmap;
+
+            //ペイントオブジェクトと差し替えたイメージの解放
+            g.Dispose();
+            bBack.Dispose();
+            bWaferFill.Dispose();
+            bChipFill.Dispose();
+            bChipFont.Dispose();
+            bDefectFill.Dispose();
+            pWafer.Dispose();
+            pChip.Dispose();
+            pDefect.Dispose();
+            if (oldImage != null) oldImage.Dispose();
 
             //ステータスバーを更新
             string statusText = "チップ総数：" + CData.each.Chips.Count.ToString() + "個";
