@@ -123,7 +123,7 @@ namespace ImaginaryWafer
                 {
 
                     //欠陥の状態を定める
-                    bool defect = true;
+                    bool goodChip = true;
                     if (chbDefectEnable.Checked == true)
                     {
                         float defectRatio = (float)nudDefectRatio.Value;
@@ -131,25 +131,24 @@ namespace ImaginaryWafer
                         // cm², is the chance of a hit. Example: 10 x 8 x 0.1 / 100 = 0.08. A
                         // result of 1 or more marks every chip.
                         if (rnd.NextDouble() < chipWidth * chipHeight * defectRatio / 100)
-                            defect = false;
+                            goodChip = false;
                     }
 
                     n++;
-                    CEachChip each = new CEachChip();
+                    CEachChip chip = new CEachChip();
                     // Positions are in mm from the top-left of the wafer's bounding square. Adding
                     // waferSize/2 moves grid index 0 to the wafer centre before scaling.
-                    each.Left = (decimal)((chipWidth + dicingWidth) * Xn - chipWidth / 2 + waferSize / 2 + xAxis);
-                    each.Right = each.Left + (decimal)chipWidth;
-                    each.Top = (decimal)((chipHeight + dicingWidth) * Yn - chipHeight / 2 + waferSize / 2 + yAxis);
-                    each.Bottom = each.Top + (decimal)chipHeight;
-                    // True here means no hit, so it is stored as a good chip.
-                    each.GoodChip = defect;
+                    chip.Left = (decimal)((chipWidth + dicingWidth) * Xn - chipWidth / 2 + waferSize / 2 + xAxis);
+                    chip.Right = chip.Left + (decimal)chipWidth;
+                    chip.Top = (decimal)((chipHeight + dicingWidth) * Yn - chipHeight / 2 + waferSize / 2 + yAxis);
+                    chip.Bottom = chip.Top + (decimal)chipHeight;
+                    chip.GoodChip = goodChip;
                     // Numbers run from 1, row by row from the top, left to right within a row, in
                     // the order chips are added.
-                    each.No = n;
+                    chip.No = n;
 
                     //登録
-                    CData.each.Chips.Add(each);
+                    CData.each.Chips.Add(chip);
 
                 }
             }
