@@ -65,13 +65,10 @@ namespace ImaginaryWafer
         private void getDrawInfo()
         {
             //外部諸元の読み込み
-            float spaceTop = (float)nudSpaceTop.Value;
-            float spaceLeft = (float)nudSpaceLeft.Value;
             float waferSize = (float)nudWaferSize.Value;
             float chipWidth = (float)nudChipWidth.Value;
             float chipHeight = (float)nudChipHeight.Value;
             float dicingWidth = (float)nudDicingWidth.Value;
-            float ratio = (float)nudRatio.Value;
 
             //諸元の計算
             float xAxis = (rdbODD.Checked == true)
@@ -163,7 +160,6 @@ namespace ImaginaryWafer
             float waferSize = (float)nudWaferSize.Value;
             float chipWidth = (float)nudChipWidth.Value;
             float chipHeight = (float)nudChipHeight.Value;
-            float dicingWidth = (float)nudDicingWidth.Value;
             float ratio = (float)nudRatio.Value;
             //倍率補正
             bitmap = new Bitmap((int)(waferSize * ratio + spaceLeft * 2), (int)(waferSize * ratio + spaceTop * 2));
