@@ -26,8 +26,7 @@ namespace ImaginaryWafer
                 string.Format("{0:X2}", value.A) +
                 string.Format("{0:X2}", value.R) +
                 string.Format("{0:X2}", value.G) +
-                string.Format("{0:X2}", value.B) +
-                "";
+                string.Format("{0:X2}", value.B);
         }
 
         /// <summary> xmlファイルに保存 </summary>
@@ -35,27 +34,27 @@ namespace ImaginaryWafer
         {
             // Serializes CEach, whose properties read live from the main form, so FormMainObj must
             // be set before saving.
-            var _sr = new System.Xml.Serialization.XmlSerializer(typeof(CEach));
+            var serializer = new System.Xml.Serialization.XmlSerializer(typeof(CEach));
 
             // UTF-8 without a byte order mark, overwriting any existing file.
             using (System.IO.StreamWriter sw = new System.IO.StreamWriter(
                 filename, false, new System.Text.UTF8Encoding(false)))
             {
-                _sr.Serialize(sw, CData.each);
+                serializer.Serialize(sw, CData.each);
             }
         }
 
         /// <summary> xmlファイルを開く </summary>
         public static void open(string filename)
         {
-            var _sr = new System.Xml.Serialization.XmlSerializer(typeof(CEach));
+            var serializer = new System.Xml.Serialization.XmlSerializer(typeof(CEach));
 
             using (System.IO.StreamReader sr = new System.IO.StreamReader(
                 filename, new System.Text.UTF8Encoding(false)))
             {
                 // Deserializing runs every property setter, which writes straight into the form's
                 // controls; the form must exist and values must fit each control's range.
-                CData.each = (CEach)_sr.Deserialize(sr);
+                CData.each = (CEach)serializer.Deserialize(sr);
             }
         }
 
